@@ -1,6 +1,3 @@
-using System.Runtime.Versioning;
-using System.Security.Principal;
-
 namespace BackupClient.Oem
 {
     /// <summary>This class contains constants that are used throughout the client</summary>
